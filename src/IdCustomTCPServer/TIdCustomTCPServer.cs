@@ -1,0 +1,7 @@
+namespace IdCustomTCPServer
+{
+	[global::Borland.Delphi.TUnitName("IdCustomTCPServer")]
+	public class TIdCustomTCPServer
+	{
+	}
+}

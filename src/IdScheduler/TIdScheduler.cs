@@ -1,0 +1,7 @@
+namespace IdScheduler
+{
+	[global::Borland.Delphi.TUnitName("IdScheduler")]
+	public class TIdScheduler
+	{
+	}
+}

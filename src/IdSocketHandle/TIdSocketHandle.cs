@@ -1,0 +1,7 @@
+namespace IdSocketHandle
+{
+	[global::Borland.Delphi.TUnitName("IdSocketHandle")]
+	public class TIdSocketHandle
+	{
+	}
+}
