@@ -19,7 +19,6 @@ namespace IdExceptionCore
             /// </summary>
             public au()
             {
-                // create a TypeInfo structure for EIdConnectionStateError (multiple places)
                 FInstanceTypeHandle = typeof(EIdConnectionStateError).TypeHandle;
                 // The parent link must point at the EIdException metaclass instance so that walks
                 // up the class chain end at the same base as the .NET type hierarchy. Changing it
@@ -33,7 +32,6 @@ namespace IdExceptionCore
             /// </summary>
             static au()
             {
-                // Create TypeInfo handle for EIdConnectionStateError (multiple places)
                 ku = new EIdConnectionStateError.au();
                 // Forces the static initialisation of EIdConnectionStateError now rather than on
                 // first use, so the metaclass and the type are both ready once this constructor
@@ -91,7 +89,6 @@ namespace IdExceptionCore
             /// </summary>
             public av()
             {
-                // create a TypeInfo structure for EIdDnsResolverError (multiple places)
                 FInstanceTypeHandle = typeof(EIdDnsResolverError).TypeHandle;
                 // Parent is the EIdException metaclass, matching the .NET base type.
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
@@ -102,7 +99,6 @@ namespace IdExceptionCore
             /// </summary>
             static av()
             {
-                // Create TypeInfo handle for EIdDnsResolverError (multiple places)
                 kv = new EIdDnsResolverError.av();
                 // Runs EIdDnsResolverError's static constructor at once, so it does not wait for
                 // first use.
@@ -148,7 +144,6 @@ namespace IdExceptionCore
             /// </summary>
             public aw()
             {
-                // create a TypeInfo structure for EIdInvalidSocket (multiple places)
                 FInstanceTypeHandle = typeof(EIdInvalidSocket).TypeHandle;
                 // Parent is the EIdException metaclass, as for every direct EIdException subclass
                 // in this file.
@@ -160,7 +155,6 @@ namespace IdExceptionCore
             /// </summary>
             static aw()
             {
-                // Create TypeInfo handle for EIdInvalidSocket (multiple places)
                 kw = new EIdInvalidSocket.aw();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdInvalidSocket).TypeHandle);
             }
@@ -202,7 +196,6 @@ namespace IdExceptionCore
             /// </summary>
             public ax()
             {
-                // create a TypeInfo structure for EIdThreadMgrError (multiple places)
                 FInstanceTypeHandle = typeof(EIdThreadMgrError).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
@@ -213,7 +206,6 @@ namespace IdExceptionCore
             /// </summary>
             static ax()
             {
-                // Create TypeInfo handle for EIdThreadMgrError (multiple places)
                 kx = new EIdThreadMgrError.ax();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdThreadMgrError).TypeHandle);
             }
@@ -254,7 +246,6 @@ namespace IdExceptionCore
             /// </summary>
             public ay()
             {
-                // create a TypeInfo structure for EIdThreadClassNotSpecified (multiple places)
                 FInstanceTypeHandle = typeof(EIdThreadClassNotSpecified).TypeHandle;
                 // Reading kx runs ax's static constructor first if it has not run yet, so the
                 // parent is never seen unset here. The parent must be EIdThreadMgrError's
@@ -267,7 +258,6 @@ namespace IdExceptionCore
             /// </summary>
             static ay()
             {
-                // Create TypeInfo handle for EIdThreadClassNotSpecified (multiple places)
                 ky = new EIdThreadClassNotSpecified.ay();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdThreadClassNotSpecified).TypeHandle);
             }
@@ -309,7 +299,6 @@ namespace IdExceptionCore
             /// </summary>
             public az()
             {
-                // create a TypeInfo structure for EIdTFTPException (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPException).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
@@ -319,7 +308,6 @@ namespace IdExceptionCore
             /// </summary>
             static az()
             {
-                // Create TypeInfo handle for EIdTFTPException (multiple places)
                 kz = new EIdTFTPException.az();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPException).TypeHandle);
             }
@@ -360,7 +348,6 @@ namespace IdExceptionCore
             /// </summary>
             public ba()
             {
-                // create a TypeInfo structure for EIdTFTPFileNotFound (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPFileNotFound).TypeHandle;
                 // Parent is kz, so chain walks pass through EIdTFTPException before reaching
                 // EIdException.
@@ -369,7 +356,6 @@ namespace IdExceptionCore
             
             static ba()
             {
-                // Create TypeInfo handle for EIdTFTPFileNotFound (multiple places)
                 la = new EIdTFTPFileNotFound.ba();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPFileNotFound).TypeHandle);
             }
@@ -410,7 +396,6 @@ namespace IdExceptionCore
             /// </summary>
             public bb()
             {
-                // create a TypeInfo structure for EIdTFTPAccessViolation (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPAccessViolation).TypeHandle;
                 // Reading kz first forces az's static setup if needed.
                 FClassParent = EIdTFTPException.az.kz;
@@ -418,7 +403,6 @@ namespace IdExceptionCore
             
             static bb()
             {
-                // Create TypeInfo handle for EIdTFTPAccessViolation (multiple places)
                 lb = new EIdTFTPAccessViolation.bb();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPAccessViolation).TypeHandle);
             }
@@ -459,14 +443,12 @@ namespace IdExceptionCore
             /// </summary>
             public bc()
             {
-                // create a TypeInfo structure for EIdTFTPAllocationExceeded (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPAllocationExceeded).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static bc()
             {
-                // Create TypeInfo handle for EIdTFTPAllocationExceeded (multiple places)
                 lc = new EIdTFTPAllocationExceeded.bc();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPAllocationExceeded).TypeHandle);
             }
@@ -507,14 +489,12 @@ namespace IdExceptionCore
             /// </summary>
             public bd()
             {
-                // create a TypeInfo structure for EIdTFTPIllegalOperation (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPIllegalOperation).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static bd()
             {
-                // Create TypeInfo handle for EIdTFTPIllegalOperation (multiple places)
                 ld = new EIdTFTPIllegalOperation.bd();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPIllegalOperation).TypeHandle);
             }
@@ -555,14 +535,12 @@ namespace IdExceptionCore
             /// </summary>
             public be()
             {
-                // create a TypeInfo structure for EIdTFTPUnknownTransferID (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPUnknownTransferID).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static be()
             {
-                // Create TypeInfo handle for EIdTFTPUnknownTransferID (multiple places)
                 le = new EIdTFTPUnknownTransferID.be();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPUnknownTransferID).TypeHandle);
             }
@@ -603,14 +581,12 @@ namespace IdExceptionCore
             /// </summary>
             public bf()
             {
-                // create a TypeInfo structure for EIdTFTPFileAlreadyExists (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPFileAlreadyExists).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static bf()
             {
-                // Create TypeInfo handle for EIdTFTPFileAlreadyExists (multiple places)
                 lf = new EIdTFTPFileAlreadyExists.bf();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPFileAlreadyExists).TypeHandle);
             }
@@ -651,14 +627,12 @@ namespace IdExceptionCore
             /// </summary>
             public bg()
             {
-                // create a TypeInfo structure for EIdTFTPNoSuchUser (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPNoSuchUser).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static bg()
             {
-                // Create TypeInfo handle for EIdTFTPNoSuchUser (multiple places)
                 lg = new EIdTFTPNoSuchUser.bg();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPNoSuchUser).TypeHandle);
             }
@@ -699,14 +673,12 @@ namespace IdExceptionCore
             /// </summary>
             public bh()
             {
-                // create a TypeInfo structure for EIdTFTPOptionNegotiationFailed (multiple places)
                 FInstanceTypeHandle = typeof(EIdTFTPOptionNegotiationFailed).TypeHandle;
                 FClassParent = EIdTFTPException.az.kz;
             }
             
             static bh()
             {
-                // Create TypeInfo handle for EIdTFTPOptionNegotiationFailed (multiple places)
                 lh = new EIdTFTPOptionNegotiationFailed.bh();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdTFTPOptionNegotiationFailed).TypeHandle);
             }
@@ -747,14 +719,12 @@ namespace IdExceptionCore
             /// </summary>
             public bi()
             {
-                // create a TypeInfo structure for EIdIcmpException (multiple places)
                 FInstanceTypeHandle = typeof(EIdIcmpException).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
             
             static bi()
             {
-                // Create TypeInfo handle for EIdIcmpException (multiple places)
                 li = new EIdIcmpException.bi();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdIcmpException).TypeHandle);
             }
@@ -795,14 +765,12 @@ namespace IdExceptionCore
             /// </summary>
             public bj()
             {
-                // create a TypeInfo structure for EIdSetSizeExceeded (multiple places)
                 FInstanceTypeHandle = typeof(EIdSetSizeExceeded).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
             
             static bj()
             {
-                // Create TypeInfo handle for EIdSetSizeExceeded (multiple places)
                 lj = new EIdSetSizeExceeded.bj();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdSetSizeExceeded).TypeHandle);
             }
@@ -843,14 +811,12 @@ namespace IdExceptionCore
             /// </summary>
             public bk()
             {
-                // create a TypeInfo structure for EIdMessageException (multiple places)
                 FInstanceTypeHandle = typeof(EIdMessageException).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
             
             static bk()
             {
-                // Create TypeInfo handle for EIdMessageException (multiple places)
                 lk = new EIdMessageException.bk();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdMessageException).TypeHandle);
             }
@@ -892,7 +858,6 @@ namespace IdExceptionCore
             /// </summary>
             public bl()
             {
-                // create a TypeInfo structure for EIdResolveError (multiple places)
                 FInstanceTypeHandle = typeof(EIdResolveError).TypeHandle;
                 // Parent is the EIdSocketError metaclass. Pointing it at EIdException's would skip
                 // a level of the real hierarchy.
@@ -901,7 +866,6 @@ namespace IdExceptionCore
             
             static bl()
             {
-                // Create TypeInfo handle for EIdResolveError (multiple places)
                 ll = new EIdResolveError.bl();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdResolveError).TypeHandle);
             }
@@ -954,14 +918,12 @@ namespace IdExceptionCore
             /// </summary>
             public bm()
             {
-                // create a TypeInfo structure for EIdReverseResolveError (multiple places)
                 FInstanceTypeHandle = typeof(EIdReverseResolveError).TypeHandle;
                 FClassParent = IdStack.EIdSocketError.__n697aded0f4382379ac98e2f4.__nb235c1e93c71e7796b98d39c;
             }
             
             static bm()
             {
-                // Create TypeInfo handle for EIdReverseResolveError (multiple places)
                 lm = new EIdReverseResolveError.bm();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdReverseResolveError).TypeHandle);
             }
@@ -1014,14 +976,12 @@ namespace IdExceptionCore
             /// </summary>
             public bn()
             {
-                // create a TypeInfo structure for EIdSchedulerException (multiple places)
                 FInstanceTypeHandle = typeof(EIdSchedulerException).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
             
             static bn()
             {
-                // Create TypeInfo handle for EIdSchedulerException (multiple places)
                 ln = new EIdSchedulerException.bn();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdSchedulerException).TypeHandle);
             }
@@ -1062,7 +1022,6 @@ namespace IdExceptionCore
             /// </summary>
             public bo()
             {
-                // create a TypeInfo structure for EIdSchedulerMaxThreadsExceeded (multiple places)
                 FInstanceTypeHandle = typeof(EIdSchedulerMaxThreadsExceeded).TypeHandle;
                 // Reading ln forces bn's static setup first, so the parent is already built.
                 FClassParent = EIdSchedulerException.bn.ln;
@@ -1070,7 +1029,6 @@ namespace IdExceptionCore
             
             static bo()
             {
-                // Create TypeInfo handle for EIdSchedulerMaxThreadsExceeded (multiple places)
                 lo = new EIdSchedulerMaxThreadsExceeded.bo();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdSchedulerMaxThreadsExceeded).TypeHandle);
             }
@@ -1111,14 +1069,12 @@ namespace IdExceptionCore
             /// </summary>
             public bp()
             {
-                // create a TypeInfo structure for EIdMaxCaptureLineExceeded (multiple places)
                 FInstanceTypeHandle = typeof(EIdMaxCaptureLineExceeded).TypeHandle;
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
             }
             
             static bp()
             {
-                // Create TypeInfo handle for EIdMaxCaptureLineExceeded (multiple places)
                 lp = new EIdMaxCaptureLineExceeded.bp();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdMaxCaptureLineExceeded).TypeHandle);
             }

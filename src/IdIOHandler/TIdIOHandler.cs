@@ -19,14 +19,12 @@ namespace IdIOHandler
             /// </summary>
             public bt()
             {
-                // create a TypeInfo structure for TIdIOHandler (multiple places)
                 FInstanceTypeHandle = typeof(TIdIOHandler).TypeHandle;
                 FClassParent = IdComponent.TIdComponent.__n117c7a9495425aca355909b8.__nb235c1e93c71e7796b98d39c;
             }
             
             static bt()
             {
-                // Create TypeInfo handle for TIdIOHandler (multiple places)
                 lt = new TIdIOHandler.bt();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TIdIOHandler).TypeHandle);
             }

@@ -18,7 +18,6 @@ namespace IdIntercept
             /// </summary>
             public bq()
             {
-                // create a TypeInfo structure for EIdInterceptCircularLink (multiple places)
                 FInstanceTypeHandle = typeof(EIdInterceptCircularLink).TypeHandle;
                 // Parent is the EIdException metaclass.
                 FClassParent = IdException.EIdException.__n5c5bc762aa38d3178ed5441e.__nb235c1e93c71e7796b98d39c;
@@ -29,7 +28,6 @@ namespace IdIntercept
             /// </summary>
             static bq()
             {
-                // Create TypeInfo handle for EIdInterceptCircularLink (multiple places)
                 lq = new EIdInterceptCircularLink.bq();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(EIdInterceptCircularLink).TypeHandle);
             }
@@ -71,14 +69,12 @@ namespace IdIntercept
             /// </summary>
             public br()
             {
-                // create a TypeInfo structure for TIdConnectionIntercept (multiple places)
                 FInstanceTypeHandle = typeof(TIdConnectionIntercept).TypeHandle;
                 FClassParent = IdBaseComponent.TIdBaseComponent.__nab8b076d7863aaecdeb86270.__nb235c1e93c71e7796b98d39c;
             }
             
             static br()
             {
-                // Create TypeInfo handle for TIdConnectionIntercept (multiple places)
                 lr = new TIdConnectionIntercept.br();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TIdConnectionIntercept).TypeHandle);
             }
@@ -119,14 +115,12 @@ namespace IdIntercept
             /// </summary>
             public bs()
             {
-                // create a TypeInfo structure for TIdServerIntercept (multiple places)
                 FInstanceTypeHandle = typeof(TIdServerIntercept).TypeHandle;
                 FClassParent = IdBaseComponent.TIdBaseComponent.__nab8b076d7863aaecdeb86270.__nb235c1e93c71e7796b98d39c;
             }
             
             static bs()
             {
-                // Create TypeInfo handle for TIdServerIntercept (multiple places)
                 ls = new TIdServerIntercept.bs();
                 System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TIdServerIntercept).TypeHandle);
             }
